@@ -1,4 +1,17 @@
 using System.Reflection;
+using System.Runtime.CompilerServices;
+using static System.AssemblyVersionInformation;
+
+[assembly: InternalsVisibleTo(InternalsVisibleTo)]
+[assembly: InternalsVisibleTo(InternalsVisibleTo_1)]
+[assembly: InternalsVisibleTo(InternalsVisibleTo_2)]
+[assembly: InternalsVisibleTo(InternalsVisibleTo_3)]
+[assembly: AssemblyProduct(AssemblyProduct)]
+[assembly: AssemblyCompany(AssemblyCompany)]
+[assembly: AssemblyCopyright(AssemblyCopyright)]
+[assembly: AssemblyVersion(AssemblyVersion)]
+[assembly: AssemblyFileVersion(AssemblyFileVersion)]
+[assembly: AssemblyTitle(AssemblyTitle)]
 
 /* This file is auto-generated */
 namespace System
