@@ -3,7 +3,8 @@ namespace Tray_Mac
 	/// <summary>
 	/// Chat is the first member, so it is the default value (zero) of an uninitialized MessageMode.
 	/// </summary>
-	public enum  MessageMode {
+	public enum MessageMode
+	{
 		Chat,
 		Note
 	}
